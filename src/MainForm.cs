@@ -313,6 +313,7 @@ namespace FileDeduper
 				AutomarkBtn.Enabled = true;
 				OrganizeBtn.Enabled = true;
 				RealignShowID();
+				this.statusLabel.Visible = true;
 				this.statusLabel.Text = String.Format("{0} files", resultList.Count);    			    			
     		};    			
     		}
@@ -519,6 +520,7 @@ namespace FileDeduper
 					if (File.Exists(resultList[indx].name)) {
 						DeleteErrorHandler(resultList[indx].name);
 						isError = true;
+						indx++;
 					}
 					else
 						resultList.RemoveAt(indx);

@@ -76,9 +76,14 @@ namespace BrightIdeasSoftware
 		{
 		}
 
-		// Row n is built anew from the model each time the list asks for it.
+		// Row n is built anew from the model each time the list asks for it. The source can shrink
+		// before VirtualListSize is set again: such a row is left blank.
 		protected override void OnRetrieveVirtualItem(RetrieveVirtualItemEventArgs e)
 		{
+			if (e.ItemIndex >= DataSource.GetObjectCount()) {
+				e.Item = new ListViewItem();
+				return;
+			}
 			Object model = DataSource.GetNthObject(e.ItemIndex);
 			ListViewItem item = new ListViewItem(((OLVColumn)Columns[0]).GetStringValue(model));
 			for (int i = 1; i < Columns.Count; i++) {
@@ -89,18 +94,21 @@ namespace BrightIdeasSoftware
 			e.Item = item;
 		}
 
-		// A click on a check box or Space toggles the built item: the new state goes to the model.
+		// A click on a check box or Space toggles the built item and invalidates its row: the new
+		// state goes to the model before the row is built again.
 		protected override void OnItemChecked(ItemCheckedEventArgs e)
 		{
 			BooleanCheckStatePutter(DataSource.GetNthObject(e.Item.Index), e.Item.Checked);
-			RedrawItems(e.Item.Index, e.Item.Index, false);
 			base.OnItemChecked(e);
 		}
 
-		// Type-ahead in virtual mode asks for the row here.
+		// Type-ahead in virtual mode asks for the row here, searching on from the focused row and
+		// then from the top.
 		protected override void OnSearchForVirtualItem(SearchForVirtualItemEventArgs e)
 		{
-			e.Index = DataSource.SearchText(e.Text, e.StartIndex, VirtualListSize - 1, (OLVColumn)Columns[0]);
+			OLVColumn column = (OLVColumn)Columns[0];
+			e.Index = DataSource.SearchText(e.Text, e.StartIndex, VirtualListSize - 1, column);
+			if (e.Index < 0) e.Index = DataSource.SearchText(e.Text, 0, e.StartIndex - 1, column);
 		}
 	}
 }
