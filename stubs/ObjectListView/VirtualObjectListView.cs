@@ -76,6 +76,16 @@ namespace BrightIdeasSoftware
 		{
 		}
 
+		// Mono's ListView leaves its column header blank when it is shown again after being
+		// hidden; setting the header style again lays the header out anew.
+		protected override void OnVisibleChanged(EventArgs e)
+		{
+			base.OnVisibleChanged(e);
+			ColumnHeaderStyle style = HeaderStyle;
+			HeaderStyle = ColumnHeaderStyle.None;
+			HeaderStyle = style;
+		}
+
 		// Row n is built anew from the model each time the list asks for it. The source can shrink
 		// before VirtualListSize is set again: such a row is left blank.
 		protected override void OnRetrieveVirtualItem(RetrieveVirtualItemEventArgs e)
