@@ -198,8 +198,14 @@ namespace FileDeduper
 						isfl = true;
 						rec1 = tmpList[0]; ri = rec1;
 						fn1 = rec1.name; k = 1;
-						fs1 = new FileStream(fn1, FileMode.Open, FileAccess.Read, FileShare.Read);
-						if (tmpList.Count > 1) {
+						// A file that cannot be opened (locked, denied or gone since the scan) is
+						// dropped as if it matched nothing, so the search goes on.
+						try {
+							fs1 = new FileStream(fn1, FileMode.Open, FileAccess.Read, FileShare.Read);
+						} catch (IOException) {
+						} catch (UnauthorizedAccessException) {
+						}
+						if ((fs1 != null) && (tmpList.Count > 1)) {
 						int cnt = tmpList.Count;
 						for (cc = 1; cc < cnt; cc++) {
 							// On cancel both open streams are closed before returning, because the
@@ -218,8 +224,14 @@ namespace FileDeduper
 							
 							rec2 = tmpList[k]; rii = rec2;
 							fn2 = rec2.name;
-							fs2 = new FileStream(fn2, FileMode.Open, FileAccess.Read, FileShare.Read);						
-							iseq = IsSameContent(fs1, fs2);
+							try {
+								fs2 = new FileStream(fn2, FileMode.Open, FileAccess.Read, FileShare.Read);						
+								iseq = IsSameContent(fs1, fs2);
+							} catch (IOException) {
+								iseq = false;
+							} catch (UnauthorizedAccessException) {
+								iseq = false;
+							}
 							if (iseq) {
 								// The reference file joins resultList only on its first match, so
 								// a file that matches nothing never shows up. gid goes up once per
@@ -242,11 +254,11 @@ namespace FileDeduper
 							}
 							else
 								k++;
-							fs2.Close();
+							if (fs2 != null) fs2.Close();
 							fs2 = null;
 						}
 						}
-						fs1.Close();
+						if (fs1 != null) fs1.Close();
 						fs1 = null;
 						tmpList.RemoveAt(0);
 						prc++;
@@ -376,6 +388,8 @@ namespace FileDeduper
 		void CancelBtn_Click(object sender, EventArgs e)
 		{
 			isCanceled = true;
+			// The folder walk reads the shared flag, so a long walk stops at once.
+			canceled.Value = true;
 		}
 
 		private void InitializeVirtualList()
@@ -574,7 +588,9 @@ namespace FileDeduper
             	progressForm.IncProgress(1);
     		};
     		}
-    		this.BeginInvoke(action);
+    		// The list must stop redrawing before the worker changes resultList.
+    		if (title == "begindelete") this.Invoke(action);
+    		else this.BeginInvoke(action);
 		}
 		
 		void DeleteBtn_Click(object sender, EventArgs e)
@@ -604,8 +620,8 @@ namespace FileDeduper
                 t.Start();
                 
                 // ShowDialog blocks until DeleteFiles closes it through the enddelete action. The
-                // worker reaches the UI only through BeginInvoke, so it never waits on this
-                // dialog.
+                // worker waits only for begindelete's Invoke, which this dialog's message loop
+                // runs, so it never waits for the dialog to close.
                 progressForm.ShowDialog();
 			}
 		}

@@ -137,7 +137,7 @@ namespace FileDeduper.Tests
 		}
 
 		[Fact]
-		public void Search_with_contents_groups_only_equal_bytes()
+		public void Search_with_contents_groups_only_equal_bytes_and_drops_a_locked_file()
 		{
 			MakeFile("a.txt", "hello");
 			MakeFile("sub/b.txt", "hello");
@@ -145,7 +145,8 @@ namespace FileDeduper.Tests
 			MakeFile("d.txt", "unique size");
 			MakeFile("e1", "");
 			MakeFile("e2", "");
-			Search(true, dir);
+			using (new FileStream(MakeFile("sub/locked.txt", "hello"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+				Search(true, dir);
 			Assert.Equal("4 files", Status);
 			Assert.Equal(new[] { "e1", "e2" }, Group(0));
 			Assert.Equal(new[] { "a.txt", "b.txt" }, Group(2));
