@@ -86,14 +86,9 @@ namespace BrightIdeasSoftware
 			HeaderStyle = style;
 		}
 
-		// Row n is built anew from the model each time the list asks for it. The source can shrink
-		// before VirtualListSize is set again: such a row is left blank.
+		// Row n is built anew from the model each time the list asks for it.
 		protected override void OnRetrieveVirtualItem(RetrieveVirtualItemEventArgs e)
 		{
-			if (e.ItemIndex >= DataSource.GetObjectCount()) {
-				e.Item = new ListViewItem();
-				return;
-			}
 			Object model = DataSource.GetNthObject(e.ItemIndex);
 			ListViewItem item = new ListViewItem(((OLVColumn)Columns[0]).GetStringValue(model));
 			for (int i = 1; i < Columns.Count; i++) {
