@@ -22,8 +22,7 @@ namespace FileDeduper
 			}
 
 			public override Object GetNthObject(int n) {
-				TFileRecord md = this.Objects[n];
-				return md;
+				return this.Objects[n];
 			}
 
 			public override int GetObjectCount() {

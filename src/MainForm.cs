@@ -113,7 +113,7 @@ namespace FileDeduper
 			canceled.Value = false;
 		    TSearchFiles sf = new TSearchFiles(canceled);
 		    List<TFileRecord> tmpList = new List<TFileRecord>();
-		    TFileRecord rec1, rec2, rec3, ri, rii;
+		    TFileRecord rec1, rec2, rec3;
 		    int cc, i, j, c, k, gid;
 		    bool isfl, iseq;
 		    String fn1, fn2;
@@ -196,7 +196,7 @@ namespace FileDeduper
 						if (isCanceled) return;
 					
 						isfl = true;
-						rec1 = tmpList[0]; ri = rec1;
+						rec1 = tmpList[0];
 						fn1 = rec1.name; k = 1;
 						// A file that cannot be opened (locked, denied or gone since the scan) is
 						// dropped as if it matched nothing, so the search goes on.
@@ -222,7 +222,7 @@ namespace FileDeduper
 								return;
 							}
 							
-							rec2 = tmpList[k]; rii = rec2;
+							rec2 = tmpList[k];
 							fn2 = rec2.name;
 							try {
 								fs2 = new FileStream(fn2, FileMode.Open, FileAccess.Read, FileShare.Read);						
@@ -284,8 +284,7 @@ namespace FileDeduper
 		
 		void TestHandler(String val)
 		{
-    		Action action = null;
-    		action = () => {
+    		Action action = () => {
             	this.listBox1.Items.Add(val);
     		};
     		this.BeginInvoke(action);
@@ -333,7 +332,7 @@ namespace FileDeduper
     		action = () => {
                     // sz is fileList.Count after the size pass; for example 3 of 12 files handled
                     // gives 25 on the progress bar.
-                    double gpercentage = ((double)prc / (double)sz) * 100.0;
+                    double gpercentage = ((double)prc / sz) * 100.0;
                     this.MainProgressBar.Value = (int)gpercentage;
     				this.LoaderLabel.Text = "Processed " + Convert.ToString(prc) + " of " + Convert.ToString(sz) + " files";
     		};
@@ -552,8 +551,7 @@ namespace FileDeduper
 		
 		void DeleteErrorHandler(String val)
 		{
-    		Action action = null;
-    		action = () => {
+    		Action action = () => {
             	errorReportForm.AddError(val);
     		};
     		this.BeginInvoke(action);
