@@ -482,7 +482,7 @@ namespace FileDeduper
 	        SHFileOperation(ref fileop);
 		}
 		
-		void validity(bool isDeleteIfNoPair)
+		void RemoveUnpairedFiles(bool isDeleteIfNoPair)
 		{
 			if (!isDeleteIfNoPair) {
 				RealignShowID();
@@ -543,7 +543,7 @@ namespace FileDeduper
 				if (isCanceled) break;
 			}
 			} finally {
-			validity(true);
+			RemoveUnpairedFiles(true);
 			RealignShowID();
 			DeleteThreadHandler("enddelete");
 			}
