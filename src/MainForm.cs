@@ -490,7 +490,7 @@ namespace FileDeduper
 			}
 			if (resultList.Count == 0) return;
 			int gid = resultList[0].gid;
-			int cc, i;
+			int cc;
 			int c = resultList.Count;
 			int j = 0;
 			cc = 0;
